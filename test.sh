@@ -1,2 +1,2 @@
 #!/bin/sh -e
-dotnet run | sed -n 's/^MAC: //p' | tr A-F a-f | grep -xf - /sys/class/net/*/address
+dotnet run | sed -n 's/^MAC: //p' | grep -ixf - /sys/class/net/*/address

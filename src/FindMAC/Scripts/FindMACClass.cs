@@ -14,12 +14,14 @@ namespace FindMAC.Scripts
 		/// </summary>
 		public static string GetMACAddress()
 		{
-			AndroidJavaClass 	pluginClass = new AndroidJavaClass (fullClassName);
+			AndroidJavaClass 	pluginClass = null;
+			try { pluginClass = new AndroidJavaClass (fullClassName); } catch { }
 
-			if(pluginClass!=null) 
-				return pluginClass.CallStatic<string> ("getMacAddress");
-			else
-				return "No find Java class";
+			using (pluginClass)
+				if(pluginClass!=null) 
+					return pluginClass.CallStatic<string> ("getMacAddress");
+				else
+					return "No find Java class";
 
 		}
 
